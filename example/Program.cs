@@ -3,14 +3,14 @@ using Plugins;
 using UnityEngine;
 using UnityEngine.UI;
 
-// Plays the engine's part for one small scene: one printed result a job.
+// Plays the engine's part: one printed result a job.
 var layer = new GameObject();
-layer.AddComponent<Camera>();
+Camera.main = new() { gameObject = new() };
 var parallax = layer.AddComponent<Parallax>();
 typeof(Parallax).GetField("parallexEffect", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(parallax, 0.5f);
 layer.transform.position = new Vector3(1, 1, 5);
 parallax.SendMessage("Start");
-layer.transform.position = new Vector3(10, 4, -10);
+Camera.main.transform.position = new Vector3(10, 4, -10);
 parallax.SendMessage("Update");
 Debug.Log(layer.transform.position);
 

@@ -48,7 +48,7 @@ namespace UnityEngine
     }
 
     public class MonoBehaviour : Component { public bool enabled = true; }
-    public class Camera : Component { }
+    public class Camera : Component { public static Camera main; }
     public class Texture { }
     public class Sprite { public Texture texture = new(); }
 

@@ -13,7 +13,7 @@ namespace Plugins
 
         void Start()
         {
-            cam = GetComponent<Camera>();
+            cam = Camera.main;
             startPos = transform.localPosition;
         }
 
