@@ -21,8 +21,7 @@ namespace Plugins
         {
             // Offset scales with camera position; with effect 0.5 and camera x at 10, x sits 5
             // from start. Z never changes.
-            Vector3 vec = startPos + new Vector3(cam.transform.position.x * parallexEffect, cam.transform.position.y * parallexEffect, 0);
-            transform.localPosition = vec;
+            transform.localPosition = startPos + new Vector3(cam.transform.position.x * parallexEffect, cam.transform.position.y * parallexEffect, 0);
         }
     }
 }
