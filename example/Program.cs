@@ -5,7 +5,7 @@ using UnityEngine.UI;
 
 // Plays the engine's part: one printed result a job.
 var layer = new GameObject();
-Camera.main = new() { gameObject = new() };
+Camera.main = new GameObject().AddComponent<Camera>();
 var parallax = layer.AddComponent<Parallax>();
 typeof(Parallax).GetField("parallexEffect", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(parallax, 0.5f);
 layer.transform.position = new Vector3(1, 1, 5);
